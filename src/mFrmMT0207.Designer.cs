@@ -371,6 +371,117 @@ namespace MT0207
 			get { return _lbl27発注日付; }
 			set { _lbl27発注日付 = value; }
 		}
+		
+		private void InitializeComponent()
+		{
+			this.lbl20伝票番号 = new System.Windows.Forms.Label();
+			this.txt20伝票番号From = new NnsTextBox.NnsTextBox();
+			this.txt20伝票番号To = new NnsTextBox.NnsTextBox();
+			this.SuspendLayout();
+			//
+			// lbl20伝票番号
+			//
+			this.lbl20伝票番号.AutoSize = true;
+			this.lbl20伝票番号.Location = new System.Drawing.Point(12, 15);
+			this.lbl20伝票番号.Name = "lbl20伝票番号";
+			this.lbl20伝票番号.Text = "伝票番号";
+			//
+			// txt20伝票番号From
+			//
+			this.txt20伝票番号From.Location = new System.Drawing.Point(90, 12);
+			this.txt20伝票番号From.Name = "txt20伝票番号From";
+			this.txt20伝票番号From.Size = new System.Drawing.Size(100, 19);
+			this.txt20伝票番号From.TabIndex = 0;
+			//
+			// txt20伝票番号To
+			//
+			this.txt20伝票番号To.Location = new System.Drawing.Point(210, 12);
+			this.txt20伝票番号To.Name = "txt20伝票番号To";
+			this.txt20伝票番号To.Size = new System.Drawing.Size(100, 19);
+			this.txt20伝票番号To.TabIndex = 1;
+			//
+			// mFrmMT0207
+			//
+			this.ClientSize = new System.Drawing.Size(330, 45);
+			this.Controls.Add(this.lbl20伝票番号);
+			this.Controls.Add(this.txt20伝票番号From);
+			this.Controls.Add(this.txt20伝票番号To);
+			this.Name = "mFrmMT0207";
+			this.Text = "MT0207";
+			this.ResumeLayout(false);
+			this.PerformLayout();
+		}
+		
+		private NnsTextBox.NnsTextBox _txt20伝票番号To;
+		private NnsTextBox.NnsTextBox _txt20伝票番号From;
+		private System.Windows.Forms.Label _lbl20伝票番号;
+		private System.Windows.Forms.Label _lbl1日付NmFrom;
+		private System.Windows.Forms.Label _lbl2時間NmFrom;
+		private System.Windows.Forms.Label _lbl3店舗NmFrom;
+		private System.Windows.Forms.Label _lbl4大分類NmFrom;
+		private System.Windows.Forms.Label _lbl5分類NmFrom;
+		private System.Windows.Forms.Label _lbl8メーカーNmFrom;
+		private System.Windows.Forms.Label _lbl7仕入NmFrom;
+		private System.Windows.Forms.Label _lbl6部門NmFrom;
+		private System.Windows.Forms.Label _lbl9クラスNmFrom;
+		private System.Windows.Forms.Label _lbl10商品NmFrom;
+		private System.Windows.Forms.Label _lbl10商品NmTo;
+		private System.Windows.Forms.Label _lbl9クラスNmTo;
+		private System.Windows.Forms.Label _lbl8メーカーNmTo;
+		private System.Windows.Forms.Label _lbl7仕入NmTo;
+		private System.Windows.Forms.Label _lbl6部門NmTo;
+		private System.Windows.Forms.Label _lbl5分類NmTo;
+		private System.Windows.Forms.Label _lbl4大分類NmTo;
+		private System.Windows.Forms.Label _lbl3店舗NmTo;
+		private System.Windows.Forms.Label _lbl2時間NmTo;
+		private System.Windows.Forms.Label _lbl1日付NmTo;
+		private System.Windows.Forms.Label _lbl1日付Note;
+		private System.Windows.Forms.Label _lbl2時間Note;
+		private System.Windows.Forms.Label _lbl3店舗Note;
+		private System.Windows.Forms.Label _lbl4大分類Note;
+		private System.Windows.Forms.Label _lbl5分類Note;
+		private System.Windows.Forms.Label _lbl6部門Note;
+		private System.Windows.Forms.Label _lbl7仕入Note;
+		private System.Windows.Forms.Label _lbl8メーカーNote;
+		private System.Windows.Forms.Label _lbl9クラスNote;
+		private System.Windows.Forms.Label _lbl10商品Note;
+		private System.Windows.Forms.Label _lbl20伝票番号NmFrom;
+		private System.Windows.Forms.Label _lbl19振替区分NmFrom;
+		private System.Windows.Forms.Label _lbl18区分NmFrom;
+		private System.Windows.Forms.Label _lbl17端末番号NmFrom;
+		private System.Windows.Forms.Label _lbl16棚番号NmFrom;
+		private System.Windows.Forms.Label _lbl15レジ番号NmFrom;
+		private System.Windows.Forms.Label _lbl14酒級NmFrom;
+		private System.Windows.Forms.Label _lbl13客層NmFrom;
+		private System.Windows.Forms.Label _lbl12顧客NmFrom;
+		private System.Windows.Forms.Label _lbl11担当NmFrom;
+		private System.Windows.Forms.Label _lbl20伝票番号NmTo;
+		private System.Windows.Forms.Label _lbl19振替区分NmTo;
+		private System.Windows.Forms.Label _lbl18区分NmTo;
+		private System.Windows.Forms.Label _lbl17端末番号NmTo;
+		private System.Windows.Forms.Label _lbl16棚番号NmTo;
+		private System.Windows.Forms.Label _lbl15レジ番号NmTo;
+		private System.Windows.Forms.Label _lbl14酒級NmTo;
+		private System.Windows.Forms.Label _lbl13客層NmTo;
+		private System.Windows.Forms.Label _lbl12顧客NmTo;
+		private System.Windows.Forms.Label _lbl11担当NmTo;
+		private System.Windows.Forms.Label _lbl11担当Note;
+		private System.Windows.Forms.Label _lbl12顧客Note;
+		private System.Windows.Forms.Label _lbl13客層Note;
+		private System.Windows.Forms.Label _lbl14酒級Note;
+		private System.Windows.Forms.Label _lbl15レジ番号Note;
+		private System.Windows.Forms.Label _lbl16棚番号Note;
+		private System.Windows.Forms.Label _lbl17端末番号Note;
+		private System.Windows.Forms.Label _lbl18区分Note;
+		private System.Windows.Forms.Label _lbl19振替区分Note;
+		private System.Windows.Forms.Label _lbl20伝票番号Note;
+		private System.Windows.Forms.Label _lbl21特売;
+		private System.Windows.Forms.Label _lbl22委託;
+		private System.Windows.Forms.Label _lbl23移動先店舗;
+		private System.Windows.Forms.Label _lbl24年月;
+		private System.Windows.Forms.Label _lbl25伝票日付;
+		private System.Windows.Forms.Label _lbl26入荷日付;
+		private System.Windows.Forms.Label _lbl27発注日付;
 	}
 	
 }
