@@ -5,12 +5,12 @@ namespace MT0207
 		private NnsTextBox.NnsTextBox txt20伝票番号To 
         {
             get { return _txt20伝票番号To; }
-            set { if ((_txt20伝票番号To != null))
+            set { if (_txt20伝票番号To != null)
                 {
                     _txt20伝票番号To.LostFocus -= txt20伝票番号To_LostFocus;
                 }
                 _txt20伝票番号To = value;
-                if ((_txt20伝票番号To != null))
+                if (_txt20伝票番号To != null)
                 {
                     _txt20伝票番号To.LostFocus += txt20伝票番号To_LostFocus;
                 } }
@@ -19,13 +19,13 @@ namespace MT0207
 		private NnsTextBox.NnsTextBox txt20伝票番号From 
         {
             get { return _txt20伝票番号From; }
-            set { if ((_txt20伝票番号From != null))
+            set { if (_txt20伝票番号From != null)
                 {
                     _txt20伝票番号From.KeyDown -= txt20伝票番号From_KeyDown;
                     _txt20伝票番号From.LostFocus -= txt20伝票番号From_LostFocus;
                 }
                 _txt20伝票番号From = value;
-                if ((_txt20伝票番号From != null))
+                if (_txt20伝票番号From != null)
                 {
                     _txt20伝票番号From.KeyDown += txt20伝票番号From_KeyDown;
                     _txt20伝票番号From.LostFocus += txt20伝票番号From_LostFocus;
